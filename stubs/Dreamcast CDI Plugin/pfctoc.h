@@ -1,0 +1,1 @@
+/* Stands in for pfctoc.h; not the real plugin. */
