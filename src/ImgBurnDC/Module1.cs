@@ -7,7 +7,7 @@ namespace ImgBurnDC {
     internal sealed class Module1 {
         [STAThread]
         public static void Main() {
-            string text = My.MyProject.Computer.FileSystem.CurrentDirectory;
+            string text = AppDomain.CurrentDomain.BaseDirectory;
             if (My.MyProject.Computer.FileSystem.FileExists(@"C:\Program Files (x86)\ImgBurn\pfctoc.dll")) {
                 Interaction.MsgBox("The Dreamcast CDI Plugin is already installed.", MsgBoxStyle.OkOnly);
             }
