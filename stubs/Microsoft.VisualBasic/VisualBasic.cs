@@ -26,10 +26,6 @@ namespace Microsoft.VisualBasic.Devices {
 
     // Reads \ as a folder separator, as Windows does.
     public class FileSystemProxy {
-        public string CurrentDirectory {
-            get { return Directory.GetCurrentDirectory(); }
-        }
-
         public bool FileExists(string file) {
             return File.Exists(Local(file));
         }
